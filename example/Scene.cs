@@ -23,7 +23,7 @@ public static class Scene
 
 	public static string Show(LevelDataDisplay display)
 	{
-		return string.Join(" | ", Fields().Skip(1).Select(f => f.GetValue(display) is Image i ? i.sprite?.name : ((TextMeshProUGUI)f.GetValue(display)).text));
+		return string.Join(" | ", Fields().Skip(1).Select(f => f.GetValue(display) switch { Image i => i.sprite?.name, var o => ((TextMeshProUGUI)o).text }));
 	}
 
 	public static void Main(string[] args)
