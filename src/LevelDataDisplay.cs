@@ -47,8 +47,8 @@ public class LevelDataDisplay : MonoBehaviour
             int minutes = (int)(floatTime / 60);
             int seconds = (int)(floatTime % 60);
             // The third field holds tenths of a second, so 75.36 becomes 01:15:03.
-            int milliSec = (int)((floatTime * 10) % 10);
-            personalBestTime.text = string.Format("{0:00}:{1:00}:{2:00}", minutes, seconds, milliSec);
+            int tenths = (int)((floatTime * 10) % 10);
+            personalBestTime.text = string.Format("{0:00}:{1:00}:{2:00}", minutes, seconds, tenths);
 		}
 		if (levelData.personalHitScore == -1)
 		{
